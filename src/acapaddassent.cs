@@ -118,7 +118,7 @@ namespace acapaddass_
             {
                 // Building this text reads nodeScreenInfo.OuterXml, so it depends on the node the
                 // runtime passes in.
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
               
@@ -251,7 +251,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
               
@@ -265,7 +265,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" ,"ILBO0017",ex.Message) ; 
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )" ,"ILBO0017",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
               
@@ -1377,7 +1377,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
+                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -1392,7 +1392,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
+                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -1409,7 +1409,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
+                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -1424,7 +1424,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
+                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -1439,7 +1439,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
+                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -1454,7 +1454,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
+                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0010",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -1469,7 +1469,7 @@ namespace acapaddass_
             }
             catch (Exception ex0)
             {
-                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0010",ex0.Message) ; 
+                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0010",ex0.Message) ; 
                	throw new Exception(ex0.Message,ex0);
             }          
             
@@ -1484,7 +1484,7 @@ namespace acapaddass_
             }
             catch (Exception ex0)
             {
-                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0010",ex0.Message) ; 
+                FillMessageObject("acapaddassent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0010",ex0.Message) ; 
                	throw new Exception(ex0.Message,ex0);
             }          
             
@@ -2018,7 +2018,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
+                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -2033,7 +2033,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
+                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -2048,7 +2048,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
+                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -2063,7 +2063,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
+                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0016",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -2078,7 +2078,7 @@ namespace acapaddass_
             }
             catch (Exception ex0)
             {
-                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0016",ex0.Message) ; 
+                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0016",ex0.Message) ; 
                	throw new Exception(ex0.Message,ex0);
             }          
             
@@ -2093,7 +2093,7 @@ namespace acapaddass_
             }
             catch (Exception ex0)
             {
-                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")" ,"ILBO0016",ex0.Message) ; 
+                FillMessageObject("acapaddassent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")" ,"ILBO0016",ex0.Message) ; 
                	throw new Exception(ex0.Message,ex0);
             }          
             
@@ -2110,7 +2110,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" ,"ILBO0017",ex.Message) ; 
+                FillMessageObject("acapaddassent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )" ,"ILBO0017",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -2125,7 +2125,7 @@ namespace acapaddass_
             }
             catch (Exception ex)
             {
-                FillMessageObject("acapaddassent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" ,"ILBO0017",ex.Message) ; 
+                FillMessageObject("acapaddassent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )" ,"ILBO0017",ex.Message) ; 
                	throw new Exception(ex.Message,ex);
             }
        
@@ -2140,7 +2140,7 @@ namespace acapaddass_
             }
             catch (Exception ex0)
             {
-                FillMessageObject("acapaddassent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )" ,"ILBO0017",ex0.Message) ; 
+                FillMessageObject("acapaddassent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )" ,"ILBO0017",ex0.Message) ; 
                	throw new Exception(ex0.Message,ex0);
             }          
             
@@ -2665,7 +2665,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.UpdateScreenData_Start" Group="ILBO">
-		<CSSIGNATURE Name="UpdateScreenData_Start" Source="Plugin" Access="Public" Message="acapaddassent : UpdateScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo =&quot;" + nodeScreenInfo.OuterXml + &quot;&quot;)" Number="ILBO0010" Gets="True">
+		<CSSIGNATURE Name="UpdateScreenData_Start" Source="Plugin" Access="Public" Message="acapaddassent : UpdateScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo =&quot;" + nodeScreenInfo?.OuterXml + &quot;&quot;)" Number="ILBO0010" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 
@@ -2675,7 +2675,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.UpdateScreenData_Inside_SelectCase_TabName" Group="ILBO">
-		<CSSIGNATURE Name="UpdateScreenData_Inside_SelectCase_TabName" Source="Plugin" Access="Public" Message="acapaddassent : UpdateScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo =&quot;" + nodeScreenInfo.OuterXml + &quot;&quot;)" Number="ILBO0010" Gets="True">
+		<CSSIGNATURE Name="UpdateScreenData_Inside_SelectCase_TabName" Source="Plugin" Access="Public" Message="acapaddassent : UpdateScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo =&quot;" + nodeScreenInfo?.OuterXml + &quot;&quot;)" Number="ILBO0010" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 
@@ -2685,7 +2685,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.UpdateScreenData_End" Group="ILBO">
-		<CSSIGNATURE Name="UpdateScreenData_End" Source="Plugin" Access="Public" Message="acapaddassent : UpdateScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo =&quot;" + nodeScreenInfo.OuterXml + &quot;&quot;)" Number="ILBO0010" Gets="True">
+		<CSSIGNATURE Name="UpdateScreenData_End" Source="Plugin" Access="Public" Message="acapaddassent : UpdateScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo =&quot;" + nodeScreenInfo?.OuterXml + &quot;&quot;)" Number="ILBO0010" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 
@@ -2695,7 +2695,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.UpdateScreenData_ErrHdlr" Group="ILBO">
-		<CSSIGNATURE Name="UpdateScreenData_ErrHdlr" Source="Plugin" Access="Public" Message="acapaddassent : UpdateScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo =&quot;" + nodeScreenInfo.OuterXml + &quot;&quot;)" Number="ILBO0010" Gets="True">
+		<CSSIGNATURE Name="UpdateScreenData_ErrHdlr" Source="Plugin" Access="Public" Message="acapaddassent : UpdateScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo =&quot;" + nodeScreenInfo?.OuterXml + &quot;&quot;)" Number="ILBO0010" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 
@@ -2831,7 +2831,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.GetScreenData_Start" Group="ILBO">
-		<CSSIGNATURE Name="GetScreenData_Start" Source="Plugin" Access="Public" Message="acapaddassent : GetScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo = &quot;" + nodeScreenInfo.OuterXml + &quot;&quot;)" Number="ILBO0016" Gets="True">
+		<CSSIGNATURE Name="GetScreenData_Start" Source="Plugin" Access="Public" Message="acapaddassent : GetScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo = &quot;" + nodeScreenInfo?.OuterXml + &quot;&quot;)" Number="ILBO0016" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 
@@ -2841,7 +2841,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.GetScreenData_End" Group="ILBO">
-		<CSSIGNATURE Name="GetScreenData_End" Source="Plugin" Access="Public" Message="acapaddassent : GetScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo = &quot;" + nodeScreenInfo.OuterXml + &quot;&quot;)" Number="ILBO0016" Gets="True">
+		<CSSIGNATURE Name="GetScreenData_End" Source="Plugin" Access="Public" Message="acapaddassent : GetScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo = &quot;" + nodeScreenInfo?.OuterXml + &quot;&quot;)" Number="ILBO0016" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 
@@ -2851,7 +2851,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.GetScreenData_ErrHdlr" Group="ILBO">
-		<CSSIGNATURE Name="GetScreenData_ErrHdlr" Source="Plugin" Access="Public" Message="acapaddassent : GetScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo = &quot;" + nodeScreenInfo.OuterXml + &quot;&quot;)" Number="ILBO0016" Gets="True">
+		<CSSIGNATURE Name="GetScreenData_ErrHdlr" Source="Plugin" Access="Public" Message="acapaddassent : GetScreenData(sTabName = &quot;" + sTabName + &quot;&quot;, nodeScreenInfo = &quot;" + nodeScreenInfo?.OuterXml + &quot;&quot;)" Number="ILBO0016" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 
@@ -2861,7 +2861,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.GetTaskData_Start" Group="ILBO">
-		<CSSIGNATURE Name="GetTaskData_Start" Source="Plugin" Access="Public" Message="acapaddassent : GetTaskData(sTabName = &quot;" + sTabName + &quot;&quot;, sTaskName = &quot;" + sTaskName + &quot;&quot;,  nodeScreenInfo = &quot;" + nodeScreenInfo.OuterXml + &quot;&quot; )" Number="ILBO0017" Gets="True">
+		<CSSIGNATURE Name="GetTaskData_Start" Source="Plugin" Access="Public" Message="acapaddassent : GetTaskData(sTabName = &quot;" + sTabName + &quot;&quot;, sTaskName = &quot;" + sTaskName + &quot;&quot;,  nodeScreenInfo = &quot;" + nodeScreenInfo?.OuterXml + &quot;&quot; )" Number="ILBO0017" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 
@@ -2873,7 +2873,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.GetTaskData_End" Group="ILBO">
-		<CSSIGNATURE Name="GetTaskData_End" Source="Plugin" Access="Public" Message="acapaddassent : GetTaskData(sTabName = &quot;" + sTabName + &quot;&quot;, sTaskName = &quot;" + sTaskName + &quot;&quot;,  nodeScreenInfo = &quot;" + nodeScreenInfo.OuterXml + &quot;&quot; )" Number="ILBO0017" Gets="True">
+		<CSSIGNATURE Name="GetTaskData_End" Source="Plugin" Access="Public" Message="acapaddassent : GetTaskData(sTabName = &quot;" + sTabName + &quot;&quot;, sTaskName = &quot;" + sTaskName + &quot;&quot;,  nodeScreenInfo = &quot;" + nodeScreenInfo?.OuterXml + &quot;&quot; )" Number="ILBO0017" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 
@@ -2885,7 +2885,7 @@ namespace acapaddass_
 		</CSSIGNATURE> 
 		</CSTRIGGER> 
 		<CSTRIGGER Name="acapaddassent.GetTaskData_ErrHdlr" Group="ILBO">
-		<CSSIGNATURE Name="GetTaskData_ErrHdlr" Source="Plugin" Access="Public" Message="acapaddassent : GetTaskData(sTabName = &quot;" + sTabName + &quot;&quot;, sTaskName = &quot;" + sTaskName + &quot;&quot;,  nodeScreenInfo = &quot;" + nodeScreenInfo.OuterXml + &quot;&quot; )" Number="ILBO0017" Gets="True">
+		<CSSIGNATURE Name="GetTaskData_ErrHdlr" Source="Plugin" Access="Public" Message="acapaddassent : GetTaskData(sTabName = &quot;" + sTabName + &quot;&quot;, sTaskName = &quot;" + sTaskName + &quot;&quot;,  nodeScreenInfo = &quot;" + nodeScreenInfo?.OuterXml + &quot;&quot; )" Number="ILBO0017" Gets="True">
 		<ARGUMENT>
 		<CSPARAM Name="sTabName" Type="string">
 		</CSPARAM> 

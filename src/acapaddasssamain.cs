@@ -83,11 +83,10 @@ namespace acapaddass_
 			}
 			catch( Exception objException )
 			{
-				// The message is built from nodeScreenInfo.OuterXml, so nodeScreenInfo must be
-				// non-null here. If it is null, a NullReferenceException is raised inside the
-				// catch, before FillMessageObject runs, and that exception escapes in place of the
-				// original. The same applies to every handler that prints nodeScreenInfo.
-				FillMessageObject( "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode) nodeScreenInfo).OuterXml + "\")",  "ILBO0010",objException.Message );
+				// The message is built from nodeScreenInfo.OuterXml. A null nodeScreenInfo shows
+				// as an empty pair of quotes, so the original exception is still recorded and
+				// rethrown. The same applies to every handler that prints nodeScreenInfo.
+				FillMessageObject( "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode) nodeScreenInfo)?.OuterXml + "\")",  "ILBO0010",objException.Message );
 				throw new Exception( objException.Message, objException );
 			}
 		}
@@ -202,7 +201,7 @@ namespace acapaddass_
 			}
 			catch( Exception objException )
 			{
-				FillMessageObject( "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode) nodeScreenInfo).OuterXml + "\")", "ILBO0016",objException.Message );
+				FillMessageObject( "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode) nodeScreenInfo)?.OuterXml + "\")", "ILBO0016",objException.Message );
 				throw new Exception( objException.Message, objException );
 			}
 		}
@@ -215,7 +214,7 @@ namespace acapaddass_
 			}
 			catch(Exception objException)
 			{
-				FillMessageObject( "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode) nodeScreenInfo).OuterXml + "\" )", "ILBO0017",objException.Message );
+				FillMessageObject( "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode) nodeScreenInfo)?.OuterXml + "\" )", "ILBO0017",objException.Message );
 				throw new Exception( objException.Message, objException );
 			}
 		}
@@ -1208,7 +1207,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1220,7 +1219,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1236,7 +1235,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1248,7 +1247,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1260,7 +1259,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1272,7 +1271,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1284,7 +1283,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1296,7 +1295,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1759,8 +1758,7 @@ namespace acapaddass_
 
 		#region ILBO - GetScreenData
 		/// <summary>
-		/// GetScreenData hooks report under ILBO0016 and need a non-null nodeScreenInfo to build
-		/// their message.
+		/// GetScreenData hooks report under ILBO0016 and print nodeScreenInfo in their message.
 		/// </summary>
 		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
 		{
@@ -1770,7 +1768,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1782,7 +1780,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1794,7 +1792,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1806,7 +1804,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1818,7 +1816,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1830,7 +1828,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1849,7 +1847,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\" )", "ILBO0017", objException.Message);
+				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\" )", "ILBO0017", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1861,7 +1859,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\" )", "ILBO0017", objException.Message);
+				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\" )", "ILBO0017", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1873,7 +1871,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo).OuterXml + "\" )", "ILBO0017", objException.Message);
+				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\" )", "ILBO0017", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
