@@ -86,7 +86,7 @@ namespace acapaddass_
 				// The message is built from nodeScreenInfo.OuterXml. A null nodeScreenInfo shows
 				// as an empty pair of quotes, so the original exception is still recorded and
 				// rethrown. The same applies to every handler that prints nodeScreenInfo.
-				FillMessageObject( "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode) nodeScreenInfo)?.OuterXml + "\")",  "ILBO0010",objException.Message );
+				FillMessageObject( "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")",  "ILBO0010",objException.Message );
 				throw new Exception( objException.Message, objException );
 			}
 		}
@@ -201,7 +201,7 @@ namespace acapaddass_
 			}
 			catch( Exception objException )
 			{
-				FillMessageObject( "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode) nodeScreenInfo)?.OuterXml + "\")", "ILBO0016",objException.Message );
+				FillMessageObject( "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016",objException.Message );
 				throw new Exception( objException.Message, objException );
 			}
 		}
@@ -214,7 +214,7 @@ namespace acapaddass_
 			}
 			catch(Exception objException)
 			{
-				FillMessageObject( "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode) nodeScreenInfo)?.OuterXml + "\" )", "ILBO0017",objException.Message );
+				FillMessageObject( "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017",objException.Message );
 				throw new Exception( objException.Message, objException );
 			}
 		}
@@ -1207,7 +1207,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1219,7 +1219,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1235,7 +1235,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1247,7 +1247,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1259,7 +1259,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1271,7 +1271,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1283,7 +1283,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1295,7 +1295,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0010", objException.Message);
+				FillMessageObject("acapaddasssamain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1768,7 +1768,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1780,7 +1780,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1792,7 +1792,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1804,7 +1804,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1816,7 +1816,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1828,7 +1828,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\")", "ILBO0016", objException.Message);
+				FillMessageObject("acapaddasssamain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1847,7 +1847,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\" )", "ILBO0017", objException.Message);
+				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1859,7 +1859,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\" )", "ILBO0017", objException.Message);
+				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
@@ -1871,7 +1871,7 @@ namespace acapaddass_
 			}
 			catch (Exception objException)
 			{
-				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + ((XmlNode)nodeScreenInfo)?.OuterXml + "\" )", "ILBO0017", objException.Message);
+				FillMessageObject("acapaddasssamain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", objException.Message);
 				throw new Exception(objException.Message, objException);
 			}
 		}
